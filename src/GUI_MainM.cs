@@ -1,0 +1,44 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class GUI_MainM : MonoBehaviour
+{
+
+    public string action = "The name of the action";
+    public GameObject uno;
+    public AudioSource SEOver;
+
+
+    public void OnMouseEnter()
+    {
+        SEOver.ignoreListenerVolume = true;
+        SEOver.audio.Play();
+    }
+
+    public void OnMouseOver()
+    {
+        // Turns red on hover; OnMouseExit returns it to yellow.
+        uno.renderer.material.color = Color.red;
+    }
+
+    public void OnMouseExit()
+    {
+        uno.renderer.material.color = Color.yellow;
+    }
+
+    public void OnMouseDown()
+    {
+        GameController gameController = (GameController)FindObjectOfType(typeof(GameController));
+        // Invokes the controller method named by action; a scene without a GameController fails
+        // here.
+        gameController.SendMessage(action);
+
+    }
+
+    public void Update()
+    {
+        // Copied each frame so the shared effects volume applies live.
+        SEOver.audio.volume = GUISettingss.volumeSE;
+    }
+}

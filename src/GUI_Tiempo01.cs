@@ -1,0 +1,52 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class GUI_Tiempo01 : MonoBehaviour
+{
+	public GUIStyle customLabel;
+	public AudioSource SETimeUP;
+	public int startTime;
+
+	public GUI_Tiempo01()
+	{
+		startTime = 120;
+	}
+
+	public void Update()
+	{
+		// The countdown starts 6 seconds after the level loads, so 4 seconds in it reads 122. The
+		// result is stored per scene index.
+		LevelManager.timeLeft[Application.loadedLevel] = (int)(startTime - (Time.timeSinceLevelLoad - 6));
+		// Clamped at 0 so the clock never shows a negative time.
+		LevelManager.timeLeft[Application.loadedLevel] = Mathf.Max(0, LevelManager.timeLeft[Application.loadedLevel]);
+		
+		SETimeUP.audio.volume = GUISettingss.volumeSE;
+		// The warning sound plays while one second remains.
+		if (LevelManager.timeLeft[Application.loadedLevel] == 1)
+		{
+			SETimeUP.ignoreListenerVolume = true;
+			SETimeUP.audio.Play();
+			SETimeUP.audio.volume = GUISettingss.volumeSE;
+		}
+	}
+
+	public string FormatTime(object time)
+	{
+		int time2 = (int)time;
+		// Seconds are not zero-padded, so 65 shows as 1:5.
+		int minutes = time2 / 60;
+		int seconds = time2 % 60;
+
+		string formatedTime = minutes + ":";
+		formatedTime += seconds;
+		return formatedTime;
+	}
+
+	public void OnGUI()
+	{
+		Rect rectangle = new Rect(50, 45, 200, 30);
+		string text = string.Empty;
+		GUI.Label(rectangle, (text + FormatTime(LevelManager.timeLeft[Application.loadedLevel])), customLabel);
+	}
+}

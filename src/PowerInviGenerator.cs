@@ -1,0 +1,50 @@
+using UnityEngine;
+using System.Collections;
+
+public class PowerInviGenerator : MonoBehaviour {
+	
+	
+	
+	public static int TiempoGeIn = 15;
+	
+	/// <summary>
+	/// Counts invincibility spawns despite its name, and it is separate from PowerLivesGenerator's
+	/// field.
+	/// </summary>
+	public static int totalPLives = 0;
+	
+	public GameObject prefab1;
+	
+	
+	public float lastSpawn = Time.timeSinceLevelLoad;
+	
+	public float spawnDelay = Time.timeSinceLevelLoad;
+	
+	public IEnumerator CInvi () {
+		var pos = new Vector3 (Random.Range (240, 260), -5, -3);
+		// The spawn lands about 15 seconds after Update fires, so roughly 30 seconds pass between
+		// resets and appearances.
+		yield return new WaitForSeconds (TiempoGeIn);
+		Instantiate (prefab1,pos,Quaternion.identity);
+		totalPLives++;
+		}
+	
+	
+	public void Update () {
+		// Triggers once every 15 seconds measured from lastSpawn.
+		if (Time.timeSinceLevelLoad - lastSpawn > TiempoGeIn)
+		{
+			StartCoroutine (CInvi());
+			lastSpawn = Time.timeSinceLevelLoad;
+			}	
+			
+		}
+		public void Main () {
+			
+		}
+	
+	
+	
+	
+		
+	}

@@ -18,7 +18,7 @@ public static int    sumLevelTwo =0;
 
 public void     Start ()
 {
-for (int    i = 1; i <=3;i++)
+for (int    i = 4; i <=6;i++)
 {
 sumLevelTwo+=LevelManager.timeLeft[i]*10;
 LevelManager.score+=i;

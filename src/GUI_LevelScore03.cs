@@ -18,7 +18,7 @@ public static int    sumLevelTree =0;
 
 public void     Start ()
 {
-for (int    i = 1; i <=3;i++)
+for (int    i = 7; i <=9;i++)
 {
 sumLevelTree+=LevelManager.timeLeft[i]*10;
 LevelManager.score+=i;

@@ -18,7 +18,7 @@ public static int    sumLevelFour =0;
 
 public void     Start ()
 {
-for (int    i = 1; i <=3;i++)
+for (int    i = 10; i <=12;i++)
 {
 sumLevelFour+=LevelManager.timeLeft[i]*10;
 LevelManager.score+=i;

@@ -25,7 +25,7 @@ public class GUI_LevelScore05 : MonoBehaviour
 
 	public void Start()
     {
-        for ( int i = 1; i <= 3; i++)
+        for ( int i = 13; i <= 15; i++)
         {
             // Each remaining second is worth 10 points, so 45 seconds left adds 450.
             sumLevelFive += LevelManager.timeLeft[i] * 10;

@@ -23,7 +23,7 @@ public class GUI_LevelScore06 : MonoBehaviour
 	
 	public void Start()
     {
-        for ( int i = 1; i <= 3; i++)
+        for ( int i = 16; i <= 18; i++)
         {
             // Each remaining second is worth 10 points, so 30 seconds left adds 300.
             sumLevelSix += LevelManager.timeLeft[i] * 10;

@@ -34,12 +34,12 @@ public class GUI_Tiempo01 : MonoBehaviour
 	public string FormatTime(object time)
 	{
 		int time2 = (int)time;
-		// Seconds are not zero-padded, so 65 shows as 1:5.
+		// Seconds are zero-padded, so 65 shows as 1:05.
 		int minutes = time2 / 60;
 		int seconds = time2 % 60;
 
 		string formatedTime = minutes + ":";
-		formatedTime += seconds;
+		formatedTime += seconds.ToString("00");
 		return formatedTime;
 	}
 

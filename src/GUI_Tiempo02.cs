@@ -40,12 +40,12 @@ public class GUI_Tiempo02 : MonoBehaviour
 	public string FormatTime(object time)
 	{
 		int time2 = (int)time;
-		// 125 seconds gives 2:5, because seconds are not padded.
+		// 125 seconds gives 2:05, because seconds are padded.
 		int minutes = time2 / 60;
 		int seconds = time2 % 60;
 		
 		string formatedTime = minutes + ":";
-		formatedTime += seconds;
+		formatedTime += seconds.ToString("00");
 		return formatedTime;
 	}
 

@@ -26,10 +26,8 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 1";
 			Swamp.Goal="500 Rings";
 			GUI_MusicCredits.credits="ON THE  INDONESIAN BEACH by ARTIST ONE (ft Artist Two)";
-			// This is the integer overload with an exclusive upper bound, so Random.Range(1,2)
-			// always gives 1. Worlds 2 to 5 use float bounds, which give a fresh value in the
-			// range every frame.
-			Platform_Generator.TiempoGEPla=Random.Range(1,2);
+			// Float bounds, as in every world, give a fresh value in the range every frame.
+			Platform_Generator.TiempoGEPla=Random.Range(1f,2f);
 			PlatformGeneratorSpecial.tiempoGeSP=5;
 			PlatformGeneSpecialMove.tiempoGeSpM=8;
 			PlatformMove.speedP=5;
@@ -56,7 +54,7 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 2";
 			Swamp.Goal="600 Rings";
 			GUI_MusicCredits.credits="ON THE  INDONESIAN BEACH by ARTIST ONE (ft Artist Two)";
-			Platform_Generator.TiempoGEPla=Random.Range(1,2);
+			Platform_Generator.TiempoGEPla=Random.Range(1f,2f);
 			PlatformGeneratorSpecial.tiempoGeSP=4;
 			PlatformGeneSpecialMove.tiempoGeSpM=7;
 			PlatformMove.speedP=6;
@@ -76,7 +74,7 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 3";
 			Swamp.Goal="700 Rings";
 			GUI_MusicCredits.credits="ON THE  INDONESIAN BEACH by ARTIST ONE (ft Artist Two)";
-			Platform_Generator.TiempoGEPla=Random.Range(1,2);
+			Platform_Generator.TiempoGEPla=Random.Range(1f,2f);
 			PlatformGeneratorSpecial.tiempoGeSP=4;
 			PlatformGeneSpecialMove.tiempoGeSpM=6;
 			PlatformMove.speedP=7;
@@ -339,8 +337,8 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 1";
 			Swamp.Goal="750 Rings";
 			GUI_MusicCredits.credits="TIME TO FLY by ARTIST THREE";
-			// Integer overload again: Random.Range(2,3) always gives 2, not a value up to 3.
-			Platform_Generator.TiempoGEPla=Random.Range(2,3);
+			// Float bounds again: a value from 2 to 3.
+			Platform_Generator.TiempoGEPla=Random.Range(2f,3f);
 			PlatformGeneratorSpecial.tiempoGeSP=4;
 			PlatformGeneSpecialMove.tiempoGeSpM=8;
 			PlatformMove.speedP=15;
@@ -361,7 +359,7 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 2";
 			Swamp.Goal="850 Rings";
 			GUI_MusicCredits.credits="TIME TO FLY by ARTIST THREE";
-			Platform_Generator.TiempoGEPla=Random.Range(2,3);
+			Platform_Generator.TiempoGEPla=Random.Range(2f,3f);
 			PlatformGeneratorSpecial.tiempoGeSP=4;
 			PlatformGeneSpecialMove.tiempoGeSpM=7;
 			PlatformMove.speedP=16;
@@ -381,7 +379,7 @@ public class Variables : MonoBehaviour {
 			Swamp.Stage="Stage 3";
 			Swamp.Goal="950 Rings";
 			GUI_MusicCredits.credits="TIME TO FLY by ARTIST THREE";
-			Platform_Generator.TiempoGEPla=Random.Range(2,3);
+			Platform_Generator.TiempoGEPla=Random.Range(2f,3f);
 			PlatformGeneratorSpecial.tiempoGeSP=4;
 			PlatformGeneSpecialMove.tiempoGeSpM=6;
 			PlatformMove.speedP=17;

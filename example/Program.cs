@@ -1,0 +1,60 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// The start: loads Main, runs frames and hands on the typed commands, one a line. After each it
+/// prints the scene, its time, the log lines and what the GUI drew in the last frame.
+/// </summary>
+public static class Program {
+	public static void Main(string[] args) {
+		CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
+		if(args.Length > 0) Scenes.server = args[0];
+		Scenes.Install();
+		Host.Load("Main");
+		Host.Frame();
+		Show();
+		string line;
+		while(!Host.quit && (line = Console.ReadLine()) != null) {
+			if(line.Trim() == "quit") break;
+			try { Run(line.Trim()); }
+			catch(ArgumentException e) { Console.WriteLine(e.Message); }
+			Show();
+		}
+	}
+
+	static void Run(string line) {
+		string[] words = line.Split(' ', 2);
+		string rest = words.Length > 1 ? words[1] : "";
+		string[] parts = rest.Split(' ');
+		switch(words[0]) {
+		case "wait": Host.Run(float.Parse(rest)); break;
+		case "key": Host.Key(rest); break;
+		case "axis": Host.Axis(float.Parse(rest)); break;
+		case "click": Host.Click(Live(rest)); break;
+		case "press": Host.Press(rest); break;
+		case "type": Host.Type(rest); break;
+		case "set": Host.Set(int.Parse(parts[0]), float.Parse(parts[1])); break;
+		case "touch": Host.Touch(Live(parts[0]), Live(parts.Length > 1 ? parts[1] : "Bola")); break;
+		case "find":
+			foreach(GameObject go in Host.Find(rest)) Console.WriteLine("  " + go.name + " at " + go.transform.position);
+			break;
+		case "load": Application.LoadLevel(rest); Host.Frame(); break;
+		default: Console.WriteLine("unknown command: " + line); break;
+		}
+	}
+
+	static GameObject Live(string name) {
+		GameObject go = Host.Find(name).FirstOrDefault();
+		if(go == null) throw new ArgumentException("no live object " + name);
+		return go;
+	}
+
+	static void Show() {
+		Console.WriteLine("scene " + Application.loadedLevelName + ", time " + Time.timeSinceLevelLoad.ToString("0.00"));
+		foreach(string message in Host.log) Console.WriteLine("log: " + message);
+		Host.log.Clear();
+		foreach(GUICall call in Host.drawn) Console.WriteLine("  " + call);
+	}
+}

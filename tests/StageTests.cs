@@ -117,6 +117,7 @@ public class StageTests {
 		GameObject bola = Play.Live("Bola");
 		PowerUpGenerator powerUps = (PowerUpGenerator)Object.FindObjectOfType(typeof(PowerUpGenerator));
 		for(int i = 0; i < 3; i++) Host.Touch(Object.Instantiate((GameObject)powerUps.arr[i], new Vector3(250, -5, -3), Quaternion.identity), bola);
+		Host.Frame();
 		Assert.True(PTurboDestroy.turboOn);
 		Assert.True(PTeleportDestroy.teleportOn);
 		Assert.True(PGravityDestroy.GravityOn);

@@ -26,6 +26,7 @@ public static class Host {
 	static List<Routine> routines = new List<Routine>();
 	static Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
 	static int frame;
+	static Action events;
 	static double fixedTime;
 	const double Step = 0.02;
 
@@ -69,6 +70,8 @@ public static class Host {
 				if (Call(b, "Start") is IEnumerator start) StartCoroutine(b, start);
 			}
 		}
+		if (events != null) events();
+		events = null;
 		double scaled = Step * Time.timeScale;
 		fixedTime += scaled;
 		Time.frameDelta = (float)Step;
@@ -106,16 +109,20 @@ public static class Host {
 	/// <summary>The n-th slider or toolbar drawn (from 1) takes the value.</summary>
 	public static void Set(int n, float value) { GUI.setIndex = n; GUI.setValue = value; Frame(); }
 
-	/// <summary>The mouse enters, presses and leaves a 3-D button.</summary>
+	/// <summary>In the next frame, before its updates, the mouse enters, presses and leaves a 3-D button.</summary>
 	public static void Click(GameObject button) {
-		foreach (string message in new[] { "OnMouseEnter", "OnMouseOver", "OnMouseDown", "OnMouseExit" }) Send(button, message);
+		events = () => {
+			foreach (string message in new[] { "OnMouseEnter", "OnMouseOver", "OnMouseDown", "OnMouseExit" }) Send(button, message);
+		};
 		Frame();
 	}
 
-	/// <summary>Two objects meet: each is told of the other's collider and collision.</summary>
+	/// <summary>In the next frame two objects meet: each is told of the other's collider and collision.</summary>
 	public static void Touch(GameObject a, GameObject b) {
-		Meet(a, b);
-		Meet(b, a);
+		events = () => {
+			Meet(a, b);
+			Meet(b, a);
+		};
 		Frame();
 	}
 

@@ -18,8 +18,7 @@ public static class Program {
 		string line;
 		while(!Host.quit && (line = Console.ReadLine()) != null) {
 			if(line.Trim() == "quit") break;
-			try { Run(line.Trim()); }
-			catch(ArgumentException e) { Console.WriteLine(e.Message); }
+			Run(line.Trim());
 			Show();
 		}
 	}
@@ -32,22 +31,30 @@ public static class Program {
 		case "wait": Host.Run(float.Parse(rest)); break;
 		case "key": Host.Key(rest); break;
 		case "axis": Host.Axis(float.Parse(rest)); break;
-		case "click": Host.Click(Live(rest)); break;
+		case "click":
+			if(Live(rest) != null) Host.Click(Live(rest));
+			break;
 		case "press": Host.Press(rest); break;
 		case "type": Host.Type(rest); break;
 		case "set": Host.Set(int.Parse(parts[0]), float.Parse(parts[1])); break;
-		case "touch": Host.Touch(Live(parts[0]), Live(parts.Length > 1 ? parts[1] : "Bola")); break;
+		case "touch":
+			GameObject other = Live(parts.Length > 1 ? parts[1] : "Bola");
+			if(Live(parts[0]) != null && other != null) Host.Touch(Live(parts[0]), other);
+			break;
 		case "find":
 			foreach(GameObject go in Host.Find(rest)) Console.WriteLine("  " + go.name + " at " + go.transform.position);
 			break;
-		case "load": Application.LoadLevel(rest); Host.Frame(); break;
+		case "load":
+			if(Array.IndexOf(Scenes.names, rest) < 0) Console.WriteLine("no scene " + rest);
+			else { Application.LoadLevel(rest); Host.Frame(); }
+			break;
 		default: Console.WriteLine("unknown command: " + line); break;
 		}
 	}
 
 	static GameObject Live(string name) {
 		GameObject go = Host.Find(name).FirstOrDefault();
-		if(go == null) throw new ArgumentException("no live object " + name);
+		if(go == null) Console.WriteLine("no live object " + name);
 		return go;
 	}
 

@@ -146,7 +146,6 @@ public static class Host {
 	}
 
 	static void Remove(GameObject go) {
-		go.destroyed = true;
 		objects.Remove(go);
 		routines.RemoveAll(r => r.owner.gameObject == go);
 	}

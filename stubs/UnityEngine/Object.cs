@@ -45,7 +45,7 @@ public sealed class GameObject : Object {
 	public bool active = true;
 	public Transform transform;
 	internal List<Component> components = new List<Component>();
-	internal bool kept, destroyed;
+	internal bool kept;
 
 	public GameObject(string name) : this(name, true) {}
 

@@ -43,7 +43,7 @@ public static class Mathf {
 }
 
 public static class Random {
-	internal static System.Random source = new System.Random();
+	static System.Random source = new System.Random();
 	/// <summary>Upper bound excluded.</summary>
 	public static int Range(int min, int max) { return min < max ? source.Next(min, max) : min; }
 	/// <summary>Both bounds included.</summary>

@@ -32,14 +32,16 @@ public static class Program {
 		case "key": Host.Key(rest); break;
 		case "axis": Host.Axis(float.Parse(rest)); break;
 		case "click":
-			if(Live(rest) != null) Host.Click(Live(rest));
+			GameObject button = Live(rest);
+			if(button != null) Host.Click(button);
 			break;
 		case "press": Host.Press(rest); break;
 		case "type": Host.Type(rest); break;
 		case "set": Host.Set(int.Parse(parts[0]), float.Parse(parts[1])); break;
 		case "touch":
-			GameObject other = Live(parts.Length > 1 ? parts[1] : "Bola");
-			if(Live(parts[0]) != null && other != null) Host.Touch(Live(parts[0]), other);
+			GameObject one = Live(parts[0]);
+			GameObject other = one == null ? null : Live(parts.Length > 1 ? parts[1] : "Bola");
+			if(other != null) Host.Touch(one, other);
 			break;
 		case "find":
 			foreach(GameObject go in Host.Find(rest)) Console.WriteLine("  " + go.name + " at " + go.transform.position);

@@ -36,9 +36,17 @@ public class MenuTests {
 		Assert.True(Play.Drew<scoreFake>("Your score : 4321"));
 		Host.Click(Play.Live("Next"));
 		Assert.Equal("ThankYou", Application.loadedLevelName);
-		System.Threading.Thread.Sleep(300);
-		Application.LoadLevel("Highscores");
-		Play.Until(() => Host.drawn.Any(c => c.by is NewHighScore && c.text.Contains("Ann Lee 4321\n")));
+		// The post goes on after the scene is gone: fetch the list again until it has landed.
+		bool listed = false;
+		for(int i = 0; i < 30 && !listed; i++) {
+			System.Threading.Thread.Sleep(100);
+			Application.LoadLevel("Highscores");
+			Host.Frame();
+			Host.Frame();
+			Play.Until(() => !Play.Drew<NewHighScore>("Loading Scores"));
+			listed = Host.drawn.Any(c => c.by is NewHighScore && c.text.Contains("Ann Lee 4321\n"));
+		}
+		Assert.True(listed);
 	}
 
 	[Fact]

@@ -15,7 +15,7 @@ public static class Scenes {
 		"SetHighScore", "prompt", "Highscores", "Instructions", "ThankYou",
 	};
 	/// <summary>The score and version server, in place of the addresses set in the inspector.</summary>
-	public static string server = "http://127.0.0.1:8642/rollster/highscores/";
+	public static string server = "http://127.0.0.1:8642/highscores/";
 
 	public static void Install() {
 		Host.scenes = names;

@@ -13,7 +13,7 @@ public class GameController : MonoBehaviour {
 	/// The trial check: the demo ends after world 1.
 	/// </summary>
 	public static bool demoMode = true;
-	public string versionUrl = "http://www.scores.example/rollster/highscores/version.txt";
+	public string versionUrl = "http://www.scores.example/highscores/version.txt";
 
 	public IEnumerator Start() {
 		WWW version = new WWW(versionUrl);

@@ -79,7 +79,7 @@ public static class Play {
 			try { new TcpClient("127.0.0.1", port).Close(); break; }
 			catch(SocketException) { System.Threading.Thread.Sleep(50); }
 		}
-		return scoreServer = "http://127.0.0.1:" + port + "/rollster/highscores/";
+		return scoreServer = "http://127.0.0.1:" + port + "/highscores/";
 	}
 
 	static string FindRoot() {

@@ -17,13 +17,14 @@ public class GUI_Tiempo01 : MonoBehaviour
 	{
 		// The countdown starts 6 seconds after the level loads, so 4 seconds in it reads 122. The
 		// result is stored per scene index.
+		int before = LevelManager.timeLeft[Application.loadedLevel];
 		LevelManager.timeLeft[Application.loadedLevel] = (int)(startTime - (Time.timeSinceLevelLoad - 6));
 		// Clamped at 0 so the clock never shows a negative time.
 		LevelManager.timeLeft[Application.loadedLevel] = Mathf.Max(0, LevelManager.timeLeft[Application.loadedLevel]);
 		
 		SETimeUP.audio.volume = GUISettingss.volumeSE;
-		// The warning sound plays while one second remains.
-		if (LevelManager.timeLeft[Application.loadedLevel] == 1)
+		// The warning sound plays once, when one second remains.
+		if (LevelManager.timeLeft[Application.loadedLevel] == 1 && before != 1)
 		{
 			SETimeUP.ignoreListenerVolume = true;
 			SETimeUP.audio.Play();

@@ -5,8 +5,9 @@ public class Level01: MonoBehaviour
     public void Awake()
     {
        // Passing the component still keeps its whole GameObject across scene loads. That lets one
-       // instance keep running Update in every stage. Loading a scene that holds another copy of
-       // this object adds a second instance, and both then write the same values each frame.
+       // instance keep running Update in every stage. When a scene that holds this object loads
+       // again, its new copy destroys itself, so only the first instance runs.
+       if (FindObjectsOfType(typeof(Level01)).Length > 1) { Destroy(gameObject); return; }
        DontDestroyOnLoad (this); // Dont destroy this object on Stages
     }
 

@@ -14,9 +14,10 @@ public class PlatformGeneSpecialMove : MonoBehaviour {
 	public GameObject platS4;
 	
 	/// <summary>
-	/// Captured when the component is constructed, so the first interval is measured from then.
+	/// Timer start, taken in Main when the component wakes: the engine refuses the clock in a
+	/// constructor.
 	/// </summary>
-	public float Ultima = Time.timeSinceLevelLoad;
+	public float Ultima;
 	
 	public Array arrS = new Array();
 	
@@ -42,5 +43,6 @@ public class PlatformGeneSpecialMove : MonoBehaviour {
 		}
 		public void Main () {
 			arrS.Add (platS1,platS2,platS3,platS4);
+			Ultima = Time.timeSinceLevelLoad;
 		}
 	}

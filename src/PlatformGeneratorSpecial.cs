@@ -14,9 +14,10 @@ public class PlatformGeneratorSpecial : MonoBehaviour {
 	public GameObject platS4;
 	
 	/// <summary>
-	/// Timer start, taken when the component is constructed.
+	/// Timer start, taken in Main when the component wakes: the engine refuses the clock in a
+	/// constructor.
 	/// </summary>
-	public float Ultima = Time.timeSinceLevelLoad;
+	public float Ultima;
 	
 	public Array arrS = new Array();
 	
@@ -41,5 +42,6 @@ public class PlatformGeneratorSpecial : MonoBehaviour {
 		}
 		public void Main () {
 			arrS.Add (platS1,platS2,platS3,platS4);
+			Ultima = Time.timeSinceLevelLoad;
 		}
 	}

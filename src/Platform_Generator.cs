@@ -30,7 +30,7 @@ public class Platform_Generator : MonoBehaviour {
 	public GameObject prefab9;
 	
 	
-	public float lastSpawn = Time.timeSinceLevelLoad;
+	public float lastSpawn;
 	
 	
 	public float ranPatito = TiempoGEPla ;
@@ -64,5 +64,6 @@ public class Platform_Generator : MonoBehaviour {
 		}
 		public void Main () {
 			arr.Add (prefab1,prefab2,prefab3,prefab4,prefab5,prefab6,prefab7,prefab8,prefab9);
+			lastSpawn = Time.timeSinceLevelLoad;
 		}
 	}

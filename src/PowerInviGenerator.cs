@@ -16,9 +16,9 @@ public class PowerInviGenerator : MonoBehaviour {
 	public GameObject prefab1;
 	
 	
-	public float lastSpawn = Time.timeSinceLevelLoad;
+	public float lastSpawn;
 	
-	public float spawnDelay = Time.timeSinceLevelLoad;
+	public float spawnDelay;
 	
 	public IEnumerator CInvi () {
 		var pos = new Vector3 (Random.Range (240, 260), -5, -3);
@@ -40,7 +40,7 @@ public class PowerInviGenerator : MonoBehaviour {
 			
 		}
 		public void Main () {
-			
+			lastSpawn = spawnDelay = Time.timeSinceLevelLoad;
 		}
 	
 	

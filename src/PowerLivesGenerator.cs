@@ -16,9 +16,9 @@ public class PowerLivesGenerator : MonoBehaviour {
 	public GameObject prefab1;
 	
 	
-	public float lastSpawn = Time.timeSinceLevelLoad;
+	public float lastSpawn;
 	
-	public float spawnDelay = Time.timeSinceLevelLoad;
+	public float spawnDelay;
 	
 	public IEnumerator CLives () {
 		var pos = new Vector3 (Random.Range (240, 260), -5, -3);
@@ -39,7 +39,7 @@ public class PowerLivesGenerator : MonoBehaviour {
 			
 		}
 		public void Main () {
-			
+			lastSpawn = spawnDelay = Time.timeSinceLevelLoad;
 		}
 	
 	

@@ -11,9 +11,9 @@ public class PowerUpGenerator : MonoBehaviour {
 	
 	public GameObject prefab3;
 	
-	public float lastSpawn = Time.timeSinceLevelLoad;
+	public float lastSpawn;
 	
-	public float spawnDelay = Time.timeSinceLevelLoad;
+	public float spawnDelay;
 	
 	public Array arr = new Array();
 	
@@ -46,6 +46,7 @@ public class PowerUpGenerator : MonoBehaviour {
 		public void Main () {
 			// The arr order fixes which prefab each random index picks.
 			arr.Add (prefab1,prefab2,prefab3);	
+			lastSpawn = spawnDelay = Time.timeSinceLevelLoad;
 			
 		}
 	

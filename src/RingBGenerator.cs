@@ -10,8 +10,14 @@ public class RingBGenerator : MonoBehaviour
 	/// every generator and kept across scene loads.
 	/// </summary>
 	public static int TiempoGeBR = 2;
-	public float lastSpawn = Time.timeSinceLevelLoad;
-	public float spawnDelay = Time.timeSinceLevelLoad;
+	public float lastSpawn;
+	public float spawnDelay;
+
+	// The clock is read when the component wakes, not in its constructor.
+	public void Awake ()
+	{
+		lastSpawn = spawnDelay = Time.timeSinceLevelLoad;
+	}
 		
 	public IEnumerator CRBlue ()
 	{

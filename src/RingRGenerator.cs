@@ -6,8 +6,14 @@ public class RingRGenerator : MonoBehaviour
 {    
 	public GameObject RingR;
 	public static int TiempoGeRR = 7;
-	public float lastSpawn = Time.timeSinceLevelLoad;
-	public float spawnDelay = Time.timeSinceLevelLoad;
+	public float lastSpawn;
+	public float spawnDelay;
+
+	// The clock is read when the component wakes, not in its constructor.
+	public void Awake ()
+	{
+		lastSpawn = spawnDelay = Time.timeSinceLevelLoad;
+	}
 		
 	public IEnumerator CRRed ()
 	{

@@ -10,7 +10,8 @@ public class Variables : MonoBehaviour {
 	}
 	public void Awake() {
 		// Keeps this object alive across scene loads, so one instance serves every stage without
-		// being placed again in each scene.
+		// being placed again in each scene. The copy in a reloaded Main goes.
+		if(Object.FindObjectsOfType(typeof(Variables)).Length > 1) { Object.Destroy(gameObject); return; }
 		Object.DontDestroyOnLoad(this);
 		return;
 	}

@@ -212,6 +212,10 @@ public class StageTests {
 		Host.Run(64);
 		Assert.Equal(1, LevelManager.timeLeft[1]);
 		Assert.True(warning.isPlaying);
+		// A warning that has ended does not start again within the same second.
+		warning.Stop();
+		Host.Frame();
+		Assert.False(warning.isPlaying);
 		Host.Run(5);
 		Assert.True(Play.Drew<GUI_Tiempo01>("0:00"));
 		Assert.Equal(0, LevelManager.timeLeft[1]);

@@ -29,8 +29,8 @@ public class GUI_Back : MonoBehaviour
 
 		// SendMessage goes to the first GameController found; if none is in the scene this is
 		// null.
-		GameController CameraController = (GameController) GameObject.FindObjectOfType(typeof(GameController));
-		CameraController.SendMessage(action);
+		GameController gameController = (GameController) GameObject.FindObjectOfType(typeof(GameController));
+		gameController.SendMessage(action);
 	}
 
 	public void Update () {

@@ -33,7 +33,7 @@ public class Platform_Generator : MonoBehaviour {
 	public float lastSpawn;
 	
 	
-	public float ranPatito = TiempoGEPla ;
+	public float platformDelay = TiempoGEPla ;
 	
 	public Array arr = new Array();
 	
@@ -42,9 +42,9 @@ public class Platform_Generator : MonoBehaviour {
 		// X is 240 to 259 because the integer Range excludes its maximum.
 		var pos = new Vector3 (Random.Range (240, 260), -15, -3);
 		var ran1 = Random.Range (0, 9);
-		// Waits ranPatito again after Update fires, so several CPlat coroutines can be pending at
+		// Waits platformDelay again after Update fires, so several CPlat coroutines can be pending at
 		// once.
-		yield return new WaitForSeconds (ranPatito);
+		yield return new WaitForSeconds (platformDelay);
 		Instantiate ((GameObject)arr[ran1],pos,Quaternion.identity);
 		// Counted only after creation; PlatformMove decrements it when a platform leaves at the
 		// top.

@@ -8,10 +8,9 @@ public class PowerInviGenerator : MonoBehaviour {
 	public static int TiempoGeIn = 15;
 	
 	/// <summary>
-	/// Counts invincibility spawns despite its name, and it is separate from PowerLivesGenerator's
-	/// field.
+	/// Counts invincibility spawns, apart from PowerLivesGenerator's count of lives.
 	/// </summary>
-	public static int totalPLives = 0;
+	public static int totalPInvi = 0;
 	
 	public GameObject prefab1;
 	
@@ -26,7 +25,7 @@ public class PowerInviGenerator : MonoBehaviour {
 		// resets and appearances.
 		yield return new WaitForSeconds (TiempoGeIn);
 		Instantiate (prefab1,pos,Quaternion.identity);
-		totalPLives++;
+		totalPInvi++;
 		}
 	
 	

@@ -15,14 +15,14 @@ public class RingsGoalDemo : MonoBehaviour
 			fireworks.active = true;
 			MusicBG.audio.Stop();
 			
-			foreach(MusicSE MusicSE in FindObjectsOfType(typeof(MusicSE)) as MusicSE[]){
+			foreach(MusicSE MusicSE in FindObjectsOfType(typeof(MusicSE))){
 					MusicSE.enabled = true;
 			}
 			
 			// Near-zero rather than zero. Coroutines that yield null still run each frame, so
 			// space can be polled while gameplay is frozen.
 			Time.timeScale = 0.000001f;
-			foreach(GUI_GoalCompleted GUI_GoalCompleted in FindObjectsOfType(typeof(GUI_GoalCompleted)) as GUI_GoalCompleted[]){
+			foreach(GUI_GoalCompleted GUI_GoalCompleted in FindObjectsOfType(typeof(GUI_GoalCompleted))){
 					GUI_GoalCompleted.enabled = true;
 			}
 			

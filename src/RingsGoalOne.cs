@@ -19,12 +19,12 @@ public class RingsGoalOne : MonoBehaviour
 			fireworks.active = true;
 			MusicBG.audio.Stop();
 			
-			foreach(MusicSE MusicSE in FindObjectsOfType(typeof(MusicSE)) as MusicSE[]){
+			foreach(MusicSE MusicSE in FindObjectsOfType(typeof(MusicSE))){
 					MusicSE.enabled = true;
 			}
 			
 			Time.timeScale = 0.000001f;
-			foreach(GUI_GoalCompleted GUI_GoalCompleted in FindObjectsOfType(typeof(GUI_GoalCompleted)) as GUI_GoalCompleted[]){
+			foreach(GUI_GoalCompleted GUI_GoalCompleted in FindObjectsOfType(typeof(GUI_GoalCompleted))){
 					GUI_GoalCompleted.enabled = true;
 			}
 			

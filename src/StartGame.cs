@@ -23,7 +23,7 @@ public class StartGame : MonoBehaviour
 		NoPowerUps();
 		//Hide up screen a la fuerza
 		foreach (Continue a  in UnityEngine.Object.FindObjectsOfType(typeof(Continue))) {
-			(a as Continue).enabled = false;
+			a.enabled = false;
 		}
 		// The ball stays hidden and asleep, and a drag of 100 holds it in place even if something
 		// wakes it, until the countdown ends.
@@ -31,58 +31,58 @@ public class StartGame : MonoBehaviour
 		bola.rigidbody.Sleep();
 		bola.rigidbody.drag = 100.0f;
 		foreach (GUI_GoalCompleted go  in UnityEngine.Object.FindObjectsOfType(typeof(GUI_GoalCompleted))) {
-			(go as GUI_GoalCompleted).enabled = false;
+			go.enabled = false;
 		}
 		foreach (BallMove go2 in UnityEngine.Object.FindObjectsOfType(typeof(BallMove))) {
-			(go2 as BallMove).enabled = false;
+			go2.enabled = false;
 		}
 		foreach (RingYGenerator go3 in  UnityEngine.Object.FindObjectsOfType(typeof(RingYGenerator))) {
-			(go3 as RingYGenerator).enabled = false;
+			go3.enabled = false;
 		}
 		foreach (GetReady ad in UnityEngine.Object.FindObjectsOfType(typeof(GetReady))) {
-			(ad as GetReady).enabled = false;
+			ad.enabled = false;
 		}
 		foreach (Set re in  UnityEngine.Object.FindObjectsOfType(typeof(Set))) {
-			(re as Set).enabled = false;
+			re.enabled = false;
 		}
 		foreach (Roll ro in UnityEngine.Object.FindObjectsOfType(typeof(Roll))) {
-			(ro as Roll).enabled = false;
+			ro.enabled = false;
 		}
 		foreach (GUI_MusicCredits c in UnityEngine.Object.FindObjectsOfType(typeof(GUI_MusicCredits))) {
-			(c as GUI_MusicCredits).enabled = true;
+			c.enabled = true;
 		}
 		foreach (Swamp w in UnityEngine.Object.FindObjectsOfType(typeof(Swamp))) {
-		(w as Swamp).enabled = true;
+		w.enabled = true;
 		}
 		// RingYGenerator is switched off above and back on here, after RingYGenerator.totalRings
 		// was zeroed.
 		foreach (RingYGenerator go4 in  UnityEngine.Object.FindObjectsOfType(typeof(RingYGenerator))) {
-			(go4 as RingYGenerator).enabled = true;
+			go4.enabled = true;
 		}
 		// Music credits, the Swamp screen and the ring generator stay on for 3 seconds before the
 		// countdown starts.
 		yield return new WaitForSeconds(3);
 		foreach (Swamp w2 in  UnityEngine.Object.FindObjectsOfType(typeof(Swamp))) {
-		(w2 as Swamp).enabled = false;
+		w2.enabled = false;
 		}
 		foreach (GetReady ad2 in UnityEngine.Object.FindObjectsOfType(typeof(GetReady))) {
-			(ad2 as GetReady).enabled = true;
+			ad2.enabled = true;
 		}
 		// Each countdown step (GetReady, Set, Roll) shows for 0.75 seconds, so the ball can move
 		// about 4.5 seconds after Start.
 		yield return new WaitForSeconds(0.75f);
 		foreach (GetReady ad3 in UnityEngine.Object.FindObjectsOfType(typeof(GetReady))) {
-			(ad3 as GetReady).enabled = false;
+			ad3.enabled = false;
 		}
 		foreach (Set re2 in  UnityEngine.Object.FindObjectsOfType(typeof(Set))) {
-			(re2 as Set).enabled = true;
+			re2.enabled = true;
 		}
 		yield return new WaitForSeconds(0.75f);
 		foreach (Set re3 in  UnityEngine.Object.FindObjectsOfType(typeof(Set))) {
-			(re3 as Set).enabled = false;
+			re3.enabled = false;
 		}
 		foreach (Roll ro2 in UnityEngine.Object.FindObjectsOfType(typeof(Roll))) {
-			(ro2 as Roll).enabled = true;
+			ro2.enabled = true;
 		}
 		// The ball is unfrozen only after Roll is enabled, so the countdown finishes before
 		// BallMove can move it.
@@ -90,16 +90,16 @@ public class StartGame : MonoBehaviour
 		bola.renderer.enabled = true;
 		bola.rigidbody.drag = 0;
 		foreach (BallMove go5 in UnityEngine.Object.FindObjectsOfType(typeof(BallMove))) {
-			(go5 as BallMove).enabled = true;
+			go5.enabled = true;
 		}
 		// Roll and the music credits stay visible for another 0.75 seconds after the ball is
 		// released.
 		yield return new WaitForSeconds(0.75f);
 		foreach (Roll ro3 in UnityEngine.Object.FindObjectsOfType(typeof(Roll))) {
-			(ro3 as Roll).enabled = false;
+			ro3.enabled = false;
 		}
 		foreach (GUI_MusicCredits c2  in UnityEngine.Object.FindObjectsOfType(typeof(GUI_MusicCredits))) {
-			(c2 as GUI_MusicCredits).enabled = false;
+			c2.enabled = false;
 		}
 		yield break;
 	}

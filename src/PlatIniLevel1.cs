@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -39,8 +38,8 @@ public class PlatIniLevel1 : MonoBehaviour
 		// The int overload excludes 9, so the index stays within the nine prefabs. One pick is
 		// shared by all three spawns so they match.
 		int index = UnityEngine.Random.Range(0, 9);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position2, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position3, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position2, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position3, Quaternion.identity);
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -38,8 +37,8 @@ public class PlatIniLevel2 : MonoBehaviour
 		// Integer Range returns 0 through 8, so it covers all nine prefabs. Reusing one index
 		// keeps the three platforms identical.
 		int index = UnityEngine.Random.Range(0, 9);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position2, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position3, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position2, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position3, Quaternion.identity);
 	}
 }

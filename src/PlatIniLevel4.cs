@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -37,8 +36,8 @@ public class PlatIniLevel4 : MonoBehaviour
 		Vector3 position3 = new Vector3(UnityEngine.Random.Range(240, 260), (-37), 2.5f * -1);
 		// Yields 0 to 8, one of the nine prefabs. It is drawn once so all three spawns match.
 		int index = UnityEngine.Random.Range(0, 9);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position2, Quaternion.identity);
-		UnityEngine.Object.Instantiate((UnityEngine.Object)RuntimeServices.Coerce(array[index], typeof(UnityEngine.Object)), position3, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position2, Quaternion.identity);
+		UnityEngine.Object.Instantiate((GameObject)array[index], position3, Quaternion.identity);
 	}
 }

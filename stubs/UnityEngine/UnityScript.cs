@@ -1,4 +1,4 @@
-// Stand-in for the UnityScript and Boo runtime helpers that the decompiled scripts call.
+// Stand-in for the UnityScript runtime helper that the scripts call.
 using System.Collections.Generic;
 
 namespace UnityScript.Lang {
@@ -6,14 +6,5 @@ namespace UnityScript.Lang {
 		List<object> items = new List<object>();
 		public void Add(params object[] values) { items.AddRange(values); }
 		public object this[int index] { get { return items[index]; } }
-	}
-}
-
-namespace Boo.Lang.Runtime {
-	public static class RuntimeServices {
-		public static object Coerce(object value, System.Type toType) {
-			if (value != null && !toType.IsInstanceOfType(value)) throw new System.InvalidCastException(value.GetType() + " is not " + toType);
-			return value;
-		}
 	}
 }

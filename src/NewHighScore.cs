@@ -8,7 +8,7 @@ public class NewHighScore : MonoBehaviour {
 	public string highscoreUrl = "http://www.scores.example/rollster/highscores/display.php";
 	// Note: If you ever move your site to a new server or change your domain name, you will need to update these URLs. That's the only way this app can communicate with the database.
 	
-	public object puntajes;
+	public string puntajes;
 	public string nameString = "Your Name";
 	public Vector2 scrollViewVector = Vector2.zero;
 	public int linecount = 3;
@@ -22,11 +22,11 @@ public class NewHighScore : MonoBehaviour {
 	}
 	
 	// remember to use StartCoroutine when calling this function!
-	public IEnumerator postScore(object name,object score){
+	public IEnumerator postScore(string name,int score){
 		//This connects to a server side php script that will add the name and score to the database.
 		// Supply it with a string representing the players name and the players score.
 		var hash = Md5.Md5Sum(name + "" + score + secretKey);
-		var post_url = addScoreUrl + "name=" + WWW.EscapeURL((string)name) + "&score=" + score + "&hash=" + hash;
+		var post_url = addScoreUrl + "name=" + WWW.EscapeURL(name) + "&score=" + score + "&hash=" + hash;
 		
 		// Post the URL to the site and create a download object to get the result.
 		var hs_post = new WWW(post_url);
@@ -45,7 +45,7 @@ public class NewHighScore : MonoBehaviour {
 			puntajes = "You need to be connected to the \nInternet to get the scores list.";
 		} else {
 			puntajes = hs_get.data;
-			var scoresobj = ((string)puntajes).Split("\n"[0]);
+			var scoresobj = puntajes.Split('\n');
 			linecount = scoresobj.Length-1; 
 		}
 	}
@@ -54,7 +54,7 @@ public class NewHighScore : MonoBehaviour {
 		//You can change all these values if you want. left,top,width,height,etc.
 		nameString = GUI.TextField(new Rect(Screen.width/2-110,Screen.height/2-60,180,20), nameString);	
 		scrollViewVector = GUI.BeginScrollView(new Rect(Screen.width/2-110, Screen.height/2-30, 220, 250), scrollViewVector, new Rect(0, 0, 200, linecount * 16));
-		GUI.TextArea(new Rect(0, 0, 200, linecount * 16), (string)puntajes, CustomTextBox);
+		GUI.TextArea(new Rect(0, 0, 200, linecount * 16), puntajes, CustomTextBox);
 		GUI.EndScrollView();
 
 	}

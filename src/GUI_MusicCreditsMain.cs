@@ -14,6 +14,6 @@ public class GUI_MusicCreditsMain : MonoBehaviour
         GUI.Box(new Rect(0, (Screen.height - 35), 300, 30), "");
         // A narrower 300-pixel strip than the other credits bar, sized to this shorter credit
         // line.
-        GUI.Label(new Rect(15f, (Screen.height - 25), 300, 30), "" + credits, customLabel);
+        GUI.Label(new Rect(15f, (Screen.height - 25), 300, 30), credits, customLabel);
     }
 }

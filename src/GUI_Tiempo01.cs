@@ -32,12 +32,11 @@ public class GUI_Tiempo01 : MonoBehaviour
 		}
 	}
 
-	public string FormatTime(object time)
+	public string FormatTime(int time)
 	{
-		int time2 = (int)time;
 		// Seconds are zero-padded, so 65 shows as 1:05.
-		int minutes = time2 / 60;
-		int seconds = time2 % 60;
+		int minutes = time / 60;
+		int seconds = time % 60;
 
 		string formatedTime = minutes + ":";
 		formatedTime += seconds.ToString("00");
@@ -46,8 +45,6 @@ public class GUI_Tiempo01 : MonoBehaviour
 
 	public void OnGUI()
 	{
-		Rect rectangle = new Rect(50, 45, 200, 30);
-		string text = string.Empty;
-		GUI.Label(rectangle, (text + FormatTime(LevelManager.timeLeft[Application.loadedLevel])), customLabel);
+		GUI.Label(new Rect(50, 45, 200, 30), FormatTime(LevelManager.timeLeft[Application.loadedLevel]), customLabel);
 	}
 }

@@ -41,12 +41,11 @@ public class GUI_Tiempo02 : MonoBehaviour
 		}
 	}
 
-	public string FormatTime(object time)
+	public string FormatTime(int time)
 	{
-		int time2 = (int)time;
 		// 125 seconds gives 2:05, because seconds are padded.
-		int minutes = time2 / 60;
-		int seconds = time2 % 60;
+		int minutes = time / 60;
+		int seconds = time % 60;
 		
 		string formatedTime = minutes + ":";
 		formatedTime += seconds.ToString("00");
@@ -55,6 +54,6 @@ public class GUI_Tiempo02 : MonoBehaviour
 
 	public void OnGUI()
 	{
-		GUI.Label(new Rect(50, 45, 200, 30), String.Empty + FormatTime(timeLeft), customLabel);
+		GUI.Label(new Rect(50, 45, 200, 30), FormatTime(timeLeft), customLabel);
 	}
 }

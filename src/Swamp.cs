@@ -20,7 +20,7 @@ public class Swamp : MonoBehaviour
 	{
 		GUI.skin = mySkin;
 		GUI.Box(new Rect (Screen.width / 2 - 85, Screen.height / 2 - 75, 175, 75), "");
-		GUI.Label(new Rect (Screen.width / 2 - 30, Screen.height / 2 - 65, 200, 30), "" + Stage);
+		GUI.Label(new Rect (Screen.width / 2 - 30, Screen.height / 2 - 65, 200, 30), Stage);
 		GUI.Label(new Rect (Screen.width / 2 - 75, Screen.height / 2 - 40, 200, 30), "Goal : " + Goal);
 	}
 }

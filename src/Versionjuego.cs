@@ -11,10 +11,8 @@ public class Versionjuego : MonoBehaviour {
 	/// true.
 	/// </summary>
 	public void OnGUI() {
-		bool ntesprender;
-		ntesprender=true;
 		GUI.skin=mySkin;
-		if(GameController.NewVersion==ntesprender) {
+		if(GameController.NewVersion) {
 			// The 230-wide button sits 240 from the right edge and 60 from the bottom, which
 			// leaves a 10-pixel margin on the right.
 			if(GUI.Button(new Rect(Screen.width-240,Screen.height-60,230,20),"New version available")) {

@@ -10,7 +10,6 @@ public class StartGame : MonoBehaviour
 	public GameObject FXTurbo;
 	public GameObject FXGravedad;
 	public GameObject bola;
-	public StartGame() {}
 	public void  Awake() {
 		Time.timeScale = 1.0f;
 	}

@@ -5,15 +5,11 @@ using UnityEngine;
 /// </summary>
 [System.Serializable]
 public class Variables : MonoBehaviour {
-	public Variables() {
-		return;
-	}
 	public void Awake() {
 		// Keeps this object alive across scene loads, so one instance serves every stage without
 		// being placed again in each scene. The copy in a reloaded Main goes.
 		if(Object.FindObjectsOfType(typeof(Variables)).Length > 1) { Object.Destroy(gameObject); return; }
 		Object.DontDestroyOnLoad(this);
-		return;
 	}
 	/// <summary>
 	/// Runs every frame and rewrites all the statics each time, so values set elsewhere for the
@@ -398,6 +394,5 @@ public class Variables : MonoBehaviour {
 		}
 	}
 	public void Main() {
-		return;
 	}
 }

@@ -2,16 +2,11 @@ using UnityEngine;
 
 [System.Serializable]
 public class VerPuntaje : MonoBehaviour {
-	public VerPuntaje() {
-		return;
-	}
 	public void Update() {
 		// Logs once per frame, so it fills the console while any scene with this component is
 		// running.
 		print(LevelManager.score);
-		return;
 	}
 	public void Main() {
-		return;
 	}
 }

@@ -3,9 +3,6 @@ using UnityEngine;
 [System.Serializable]
 public class Versionjuego : MonoBehaviour {
 	public GUISkin mySkin;
-	public Versionjuego() {
-		return;
-	}
 	/// <summary>
 	/// Draws an update link in the bottom-right corner, but only when GameController.NewVersion is
 	/// true.
@@ -22,6 +19,5 @@ public class Versionjuego : MonoBehaviour {
 		}
 	}
 	public void Main() {
-		return;
 	}
 }

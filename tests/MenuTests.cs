@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 9 to 12 and 14: score screens, high scores, menus, options and the version.</summary>
+/// <summary>Score screens, high scores, menus, options and the version.</summary>
 public class MenuTests {
 	[Fact]
 	public void EachWorldScoreScreenAddsUpItsOwnStagesAndGoesOn() {

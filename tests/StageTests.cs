@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Jobs 1 to 8 and 13: a stage from its table to its goal.</summary>
+/// <summary>A stage, from its table to its goal, and its pause menu.</summary>
 public class StageTests {
 	[Fact]
 	public void EnteringAStageSetsItsTable() {

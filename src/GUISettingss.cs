@@ -10,7 +10,8 @@ public class GUISettingss : MonoBehaviour
 	/// </summary>
 	public static int toolbarInt = 0;
 	/// <summary>
-	/// Static so the back buttons can read the effects volume each frame; range 0 to 1.
+	/// Music and effects volumes, 0 to 1. Static so the buttons and sounds can read the effects
+	/// volume each frame.
 	/// </summary>
 	public static float volumeBG = 0.5f;
 	public static float volumeSE = 0.5f;

@@ -15,7 +15,7 @@ public class PlatformMove : MonoBehaviour {
 	
 	public void FixedUpdate () {
 		
-		// Each platform adds 0.001 per physics step until the limit of 10, so more platforms speed
+		// Each platform adds 0.001 per physics step until speedLimit, so more platforms speed
 		// up faster.
 		speedP = speedP < speedLimit ? speedP +  0.001f : speedP;
 		

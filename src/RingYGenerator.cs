@@ -16,7 +16,7 @@ public class RingYGenerator : MonoBehaviour
 	{
 		Vector3 colectRY = new Vector3(Random.Range(240, 260),-12, 1.2f * -1);
 				
-		// Tops the field back up to 30 yellow rings, one per frame.
+		// Tops the field back up to RingsOn yellow rings, one per frame.
 		if(totalRings < RingsOn){
 			Instantiate (Ring1,colectRY, Quaternion.identity);
 			totalRings +=1;

@@ -17,7 +17,7 @@ public class RingsDestroy : MonoBehaviour
     }
 	
 	public void OnTriggerEnter(Collider other) {
-			// Yellow scores 1 and frees a slot in the 30-ring cap.
+			// Yellow scores 1 and frees a slot in the RingsOn cap.
 			if(other.tag == "Bola"){
 			Instantiate(Explorings, transform.position, transform.rotation);
 			Destroy(gameObject);
